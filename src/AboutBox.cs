@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace BOF2LevelStatGainEditor {
+	public partial class AboutBox : Form {
+		public AboutBox() {
+			InitializeComponent();
+			this.Text = "About " + Application.ProductName;
+			this.lblProductName.Text = Application.ProductName;
+			this.lblVersion.Text = "Version " + Application.ProductVersion;
+		}
+	}
+}
