@@ -111,11 +111,12 @@ namespace BOF2LevelStatGainEditor {
 				DialogResult result = this.openFileOpenRom.ShowDialog(this);
 
 				if (result.Equals(DialogResult.OK)) {
+					Rom loadedRom = new Rom(this.openFileOpenRom.FileName);
+					loadedRom.LoadCharacterLevelData();
+					loadedRom.LoadMonsterData();
 					selectedRom = this.openFileOpenRom.FileName;
 					this.Text = "BoF 2 Level Stat Gain Editor - " + selectedRom;
-					romData = new Rom(selectedRom);
-					romData.LoadCharacterLevelData();
-					romData.LoadMonsterData();
+					romData = loadedRom;
 					justLoadedRom = true;
 					SetFieldsState(true);
 					SetupCharacterDropDownList();
