@@ -65,8 +65,6 @@ namespace BOF2LevelStatGainEditor {
 		}
 
 		private void cbCharacterList_SelectedIndexChanged(Object sender, EventArgs e) {
-			Int32 newCharacterIndex = cbCharacterList.SelectedIndex;
-
 			if (justLoadedRom != null) {
 				if (!justLoadedRom.Value) {
 					SaveCharacterLevelFields();
@@ -79,8 +77,6 @@ namespace BOF2LevelStatGainEditor {
 		}
 
 		private void cbLevelList_SelectedIndexChanged(Object sender, EventArgs e) {
-			Int32 currentLevel = cbLevelList.SelectedIndex;
-
 			if (justLoadedRom != null) {
 				if (!justLoadedRom.Value) {
 					SaveCharacterLevelFields();
@@ -190,7 +186,6 @@ namespace BOF2LevelStatGainEditor {
 
 		private void SaveCharacterLevelFields() {
 			Int32 character = previousCharacterIndex;
-			Int32 experienceCharacter = character;
 			Int32 level = previousLevelIndex;
 
 			if (character != -1 && level != -1) {
@@ -207,7 +202,7 @@ namespace BOF2LevelStatGainEditor {
 				romData.characterGutsGain[character] = Convert.ToInt32(numCharacterGuts.Value);
 
 				// Characters - Experience Needed.
-				romData.characterExpNeeded[experienceCharacter][level] = Convert.ToInt32(numCharacterExp.Value);
+				romData.characterExpNeeded[character][level] = Convert.ToInt32(numCharacterExp.Value);
 			}
 		}
 
