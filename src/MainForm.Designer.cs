@@ -26,8 +26,8 @@ namespace BOF2LevelStatGainEditor {
 			this.numCharacterDef = new System.Windows.Forms.NumericUpDown();
 			this.numCharacterLuck = new System.Windows.Forms.NumericUpDown();
 			this.lblCharacterHp = new System.Windows.Forms.Label();
-			this.lblMonsterAtk = new System.Windows.Forms.Label();
-			this.lblMonsterAgi = new System.Windows.Forms.Label();
+			this.lblCharacterAtk = new System.Windows.Forms.Label();
+			this.lblCharacterAgi = new System.Windows.Forms.Label();
 			this.lblCharacterWisdom = new System.Windows.Forms.Label();
 			this.lblCharacterLuck = new System.Windows.Forms.Label();
 			this.lblCharacterDef = new System.Windows.Forms.Label();
@@ -223,23 +223,23 @@ namespace BOF2LevelStatGainEditor {
 			this.lblCharacterHp.TabIndex = 13;
 			this.lblCharacterHp.Text = "HP Gain:";
 			// 
-			// lblMonsterAtk
+			// lblCharacterAtk
 			// 
-			this.lblMonsterAtk.AutoSize = true;
-			this.lblMonsterAtk.Location = new System.Drawing.Point(12, 89);
-			this.lblMonsterAtk.Name = "lblMonsterAtk";
-			this.lblMonsterAtk.Size = new System.Drawing.Size(66, 13);
-			this.lblMonsterAtk.TabIndex = 14;
-			this.lblMonsterAtk.Text = "Attack Gain:";
+			this.lblCharacterAtk.AutoSize = true;
+			this.lblCharacterAtk.Location = new System.Drawing.Point(12, 89);
+			this.lblCharacterAtk.Name = "lblCharacterAtk";
+			this.lblCharacterAtk.Size = new System.Drawing.Size(66, 13);
+			this.lblCharacterAtk.TabIndex = 14;
+			this.lblCharacterAtk.Text = "Attack Gain:";
 			// 
-			// lblMonsterAgi
+			// lblCharacterAgi
 			// 
-			this.lblMonsterAgi.AutoSize = true;
-			this.lblMonsterAgi.Location = new System.Drawing.Point(12, 115);
-			this.lblMonsterAgi.Name = "lblMonsterAgi";
-			this.lblMonsterAgi.Size = new System.Drawing.Size(62, 13);
-			this.lblMonsterAgi.TabIndex = 15;
-			this.lblMonsterAgi.Text = "Agility Gain:";
+			this.lblCharacterAgi.AutoSize = true;
+			this.lblCharacterAgi.Location = new System.Drawing.Point(12, 115);
+			this.lblCharacterAgi.Name = "lblCharacterAgi";
+			this.lblCharacterAgi.Size = new System.Drawing.Size(62, 13);
+			this.lblCharacterAgi.TabIndex = 15;
+			this.lblCharacterAgi.Text = "Agility Gain:";
 			// 
 			// lblCharacterWisdom
 			// 
@@ -425,8 +425,8 @@ namespace BOF2LevelStatGainEditor {
 			this.Controls.Add(this.lblCharacterDef);
 			this.Controls.Add(this.lblCharacterLuck);
 			this.Controls.Add(this.lblCharacterWisdom);
-			this.Controls.Add(this.lblMonsterAgi);
-			this.Controls.Add(this.lblMonsterAtk);
+			this.Controls.Add(this.lblCharacterAgi);
+			this.Controls.Add(this.lblCharacterAtk);
 			this.Controls.Add(this.lblCharacterHp);
 			this.Controls.Add(this.numCharacterLuck);
 			this.Controls.Add(this.numCharacterDef);
@@ -475,8 +475,8 @@ namespace BOF2LevelStatGainEditor {
 		private System.Windows.Forms.NumericUpDown numCharacterDef;
 		private System.Windows.Forms.NumericUpDown numCharacterLuck;
 		private System.Windows.Forms.Label lblCharacterHp;
-		private System.Windows.Forms.Label lblMonsterAtk;
-		private System.Windows.Forms.Label lblMonsterAgi;
+		private System.Windows.Forms.Label lblCharacterAtk;
+		private System.Windows.Forms.Label lblCharacterAgi;
 		private System.Windows.Forms.Label lblCharacterWisdom;
 		private System.Windows.Forms.Label lblCharacterLuck;
 		private System.Windows.Forms.Label lblCharacterDef;
